@@ -292,7 +292,7 @@ namespace WindowsFormsApplication1
             this.f3.cue25 = Convert.ToInt32(this.numericUpDown4.Value);
         }
 
-        private void Form1_Closing(object sender, CancelEventArgs e)
+        private void Form1_Closing(object sender, FormClosedEventArgs e)
         {
             // Application.Exit closes every open form, including f3 while it is hidden or showing.
             // Any close of this screen therefore ends the show.
@@ -1208,7 +1208,7 @@ namespace WindowsFormsApplication1
             this.MaximizeBox = false;
             this.Name = "Form2";
             this.Text = "Cue Options";
-            this.FormClosing += new FormClosingEventHandler(this.Form1_Closing);
+            this.FormClosed += new FormClosedEventHandler(this.Form1_Closing);
             this.Cue1.EndInit();
             this.Cue9.EndInit();
             this.Cue17.EndInit();

@@ -100,6 +100,8 @@ namespace WindowsFormsApplication1
             this.label34 = new System.Windows.Forms.Label();
             this.button2 = new System.Windows.Forms.Button();
             this.textBox1 = new System.Windows.Forms.TextBox();
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             ((System.ComponentModel.ISupportInitialize)(this.Cue1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue9)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue17)).BeginInit();
@@ -887,6 +889,7 @@ namespace WindowsFormsApplication1
             this.ChooseSongButton.TabIndex = 169;
             this.ChooseSongButton.Text = "Import .wav file";
             this.ChooseSongButton.UseVisualStyleBackColor = true;
+            this.ChooseSongButton.Click += new System.EventHandler(this.ChooseSongButton_Click);
             // 
             // Cue25
             // 
@@ -906,6 +909,7 @@ namespace WindowsFormsApplication1
             this.button4.TabIndex = 176;
             this.button4.Text = "Save the Show";
             this.button4.UseVisualStyleBackColor = true;
+            this.button4.Click += new System.EventHandler(this.button4_Click);
             // 
             // label34
             // 
@@ -935,6 +939,16 @@ namespace WindowsFormsApplication1
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(164, 20);
             this.textBox1.TabIndex = 178;
+            // 
+            // openFileDialog1
+            // 
+            this.openFileDialog1.Filter = "Wave files|*.wav";
+            this.openFileDialog1.FileOk += new System.ComponentModel.CancelEventHandler(this.openFileDialog1_FileOk);
+            // 
+            // saveFileDialog1
+            // 
+            this.saveFileDialog1.Filter = "Text files|*.txt";
+            this.saveFileDialog1.FileOk += new System.ComponentModel.CancelEventHandler(this.saveFileDialog1_FileOk);
             // 
             // Form2
             // 
@@ -1126,5 +1140,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.Label label34;
         private System.Windows.Forms.Button button2;
         private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.IO;
 using System.Windows.Forms;
 using System.Media;
 
@@ -51,6 +53,11 @@ namespace WindowsFormsApplication1
         public int cue30 = 0;
         public int cue31 = 0;
         public int cue32 = 0;
+
+        /// <summary>
+        /// The song chosen with "Import .wav file", or null while none is chosen.
+        /// </summary>
+        public string soundName;
 
         public Form2()
         {
@@ -243,6 +250,37 @@ namespace WindowsFormsApplication1
         private void numericUpDown4_ValueChanged(object sender, EventArgs e)
         {
             cue25 = Convert.ToInt32(numericUpDown4.Value);
+        }
+
+        private void ChooseSongButton_Click(object sender, EventArgs e)
+        {
+            // FileOk fires only on OK, so Cancel keeps the song already chosen.
+            openFileDialog1.ShowDialog();
+        }
+
+        private void openFileDialog1_FileOk(object sender, CancelEventArgs e)
+        {
+            textBox1.Text = openFileDialog1.FileName;
+            soundName = openFileDialog1.FileName;
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+            saveFileDialog1.ShowDialog();
+        }
+
+        /// <summary>
+        /// Writes the show: the song on the first line, then the 32 cue delays in cue order, one a
+        /// line.
+        /// </summary>
+        private void saveFileDialog1_FileOk(object sender, CancelEventArgs e)
+        {
+            int[] cues = {
+                cue1, cue2, cue3, cue4, cue5, cue6, cue7, cue8,
+                cue9, cue10, cue11, cue12, cue13, cue14, cue15, cue16,
+                cue17, cue18, cue19, cue20, cue21, cue22, cue23, cue24,
+                cue25, cue26, cue27, cue28, cue29, cue30, cue31, cue32 };
+            File.WriteAllText(saveFileDialog1.FileName, soundName + Environment.NewLine + string.Join(Environment.NewLine, cues) + Environment.NewLine);
         }
     }
 }
