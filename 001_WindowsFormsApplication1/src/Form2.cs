@@ -102,7 +102,7 @@ namespace WindowsFormsApplication1
             // Blanking FileName stops the dialog from offering "openFileDialog1" as a name.
             this.openFileDialog1.RestoreDirectory = true;
             this.openFileDialog1.FileName = "";
-            this.openFileDialog1.DefaultExt = "*.wav";
+            this.openFileDialog1.DefaultExt = "wav";
             this.openFileDialog1.AddExtension = true;
             this.openFileDialog1.Filter = "Sound files|*.wav;*.mp3;*.wma|All files|*.*";
         }
