@@ -443,10 +443,7 @@ namespace WindowsFormsApplication1
  
             this.Cue1.BorderStyle = BorderStyle.FixedSingle;
             this.Cue1.Location = new Point(10, 104);
-            NumericUpDown cue1 = this.Cue1;
-            int[] bits1 = new int[4];
-            bits1[0] = 10000;
-            cue1.Maximum = new decimal(bits1);
+            this.Cue1.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue1.Name = "Cue1";
             this.Cue1.Size = new Size(42, 20);
             this.Cue1.TabIndex = 35;
@@ -468,10 +465,7 @@ namespace WindowsFormsApplication1
            
             this.Cue9.BorderStyle = BorderStyle.FixedSingle;
             this.Cue9.Location = new Point(10, 169);
-            NumericUpDown cue9 = this.Cue9;
-            int[] bits2 = new int[4];
-            bits2[0] = 10000;
-            cue9.Maximum = new decimal(bits2);
+            this.Cue9.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue9.Name = "Cue9";
             this.Cue9.Size = new Size(42, 20);
             this.Cue9.TabIndex = 37;
@@ -486,10 +480,7 @@ namespace WindowsFormsApplication1
             
             this.Cue17.BorderStyle = BorderStyle.FixedSingle;
             this.Cue17.Location = new Point(10, 239);
-            NumericUpDown cue17 = this.Cue17;
-            int[] bits3 = new int[4];
-            bits3[0] = 10000;
-            cue17.Maximum = new decimal(bits3);
+            this.Cue17.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue17.Name = "Cue17";
             this.Cue17.Size = new Size(42, 20);
             this.Cue17.TabIndex = 39;
@@ -504,11 +495,7 @@ namespace WindowsFormsApplication1
            
             this.numericUpDown4.BorderStyle = BorderStyle.FixedSingle;
             this.numericUpDown4.Location = new Point(10, 313);
-            NumericUpDown numericUpDown4 = this.numericUpDown4;
-            int[] numArray = new int[4];
-            numArray[0] = 10000;
-            decimal num = new decimal(numArray);
-            numericUpDown4.Maximum = num;
+            this.numericUpDown4.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.numericUpDown4.Name = "numericUpDown4";
             this.numericUpDown4.Size = new Size(42, 20);
             this.numericUpDown4.TabIndex = 41;
@@ -523,10 +510,7 @@ namespace WindowsFormsApplication1
            
             this.Cue2.BorderStyle = BorderStyle.FixedSingle;
             this.Cue2.Location = new Point(72, 104);
-            NumericUpDown cue2 = this.Cue2;
-            int[] bits4 = new int[4];
-            bits4[0] = 10000;
-            cue2.Maximum = new decimal(bits4);
+            this.Cue2.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue2.Name = "Cue2";
             this.Cue2.Size = new Size(42, 20);
             this.Cue2.TabIndex = 43;
@@ -541,10 +525,7 @@ namespace WindowsFormsApplication1
             
             this.Cue10.BorderStyle = BorderStyle.FixedSingle;
             this.Cue10.Location = new Point(72, 169);
-            NumericUpDown cue10 = this.Cue10;
-            int[] bits5 = new int[4];
-            bits5[0] = 10000;
-            cue10.Maximum = new decimal(bits5);
+            this.Cue10.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue10.Name = "Cue10";
             this.Cue10.Size = new Size(42, 20);
             this.Cue10.TabIndex = 45;
@@ -559,10 +540,7 @@ namespace WindowsFormsApplication1
            
             this.Cue18.BorderStyle = BorderStyle.FixedSingle;
             this.Cue18.Location = new Point(72, 239);
-            NumericUpDown cue18 = this.Cue18;
-            int[] bits6 = new int[4];
-            bits6[0] = 10000;
-            cue18.Maximum = new decimal(bits6);
+            this.Cue18.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue18.Name = "Cue18";
             this.Cue18.Size = new Size(42, 20);
             this.Cue18.TabIndex = 47;
@@ -577,10 +555,7 @@ namespace WindowsFormsApplication1
             
             this.Cue26.BorderStyle = BorderStyle.FixedSingle;
             this.Cue26.Location = new Point(72, 313);
-            NumericUpDown cue26 = this.Cue26;
-            int[] bits7 = new int[4];
-            bits7[0] = 10000;
-            cue26.Maximum = new decimal(bits7);
+            this.Cue26.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue26.Name = "Cue26";
             this.Cue26.Size = new Size(42, 20);
             this.Cue26.TabIndex = 49;
@@ -595,10 +570,7 @@ namespace WindowsFormsApplication1
             
             this.Cue3.BorderStyle = BorderStyle.FixedSingle;
             this.Cue3.Location = new Point(136, 104);
-            NumericUpDown cue3 = this.Cue3;
-            int[] bits8 = new int[4];
-            bits8[0] = 10000;
-            cue3.Maximum = new decimal(bits8);
+            this.Cue3.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue3.Name = "Cue3";
             this.Cue3.Size = new Size(42, 20);
             this.Cue3.TabIndex = 51;
@@ -613,10 +585,7 @@ namespace WindowsFormsApplication1
            
             this.Cue11.BorderStyle = BorderStyle.FixedSingle;
             this.Cue11.Location = new Point(136, 169);
-            NumericUpDown cue11 = this.Cue11;
-            int[] bits9 = new int[4];
-            bits9[0] = 10000;
-            cue11.Maximum = new decimal(bits9);
+            this.Cue11.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue11.Name = "Cue11";
             this.Cue11.Size = new Size(42, 20);
             this.Cue11.TabIndex = 53;
@@ -631,10 +600,7 @@ namespace WindowsFormsApplication1
            
             this.Cue19.BorderStyle = BorderStyle.FixedSingle;
             this.Cue19.Location = new Point(136, 239);
-            NumericUpDown cue19 = this.Cue19;
-            int[] bits10 = new int[4];
-            bits10[0] = 10000;
-            cue19.Maximum = new decimal(bits10);
+            this.Cue19.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue19.Name = "Cue19";
             this.Cue19.Size = new Size(42, 20);
             this.Cue19.TabIndex = 55;
@@ -649,10 +615,7 @@ namespace WindowsFormsApplication1
             
             this.Cue27.BorderStyle = BorderStyle.FixedSingle;
             this.Cue27.Location = new Point(136, 313);
-            NumericUpDown cue27 = this.Cue27;
-            int[] bits11 = new int[4];
-            bits11[0] = 10000;
-            cue27.Maximum = new decimal(bits11);
+            this.Cue27.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue27.Name = "Cue27";
             this.Cue27.Size = new Size(42, 20);
             this.Cue27.TabIndex = 57;
@@ -667,10 +630,7 @@ namespace WindowsFormsApplication1
             
             this.Cue4.BorderStyle = BorderStyle.FixedSingle;
             this.Cue4.Location = new Point(199, 104);
-            NumericUpDown cue4 = this.Cue4;
-            int[] bits12 = new int[4];
-            bits12[0] = 10000;
-            cue4.Maximum = new decimal(bits12);
+            this.Cue4.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue4.Name = "Cue4";
             this.Cue4.Size = new Size(42, 20);
             this.Cue4.TabIndex = 59;
@@ -685,10 +645,7 @@ namespace WindowsFormsApplication1
             
             this.Cue12.BorderStyle = BorderStyle.FixedSingle;
             this.Cue12.Location = new Point(199, 169);
-            NumericUpDown cue12 = this.Cue12;
-            int[] bits13 = new int[4];
-            bits13[0] = 10000;
-            cue12.Maximum = new decimal(bits13);
+            this.Cue12.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue12.Name = "Cue12";
             this.Cue12.Size = new Size(42, 20);
             this.Cue12.TabIndex = 61;
@@ -703,10 +660,7 @@ namespace WindowsFormsApplication1
            
             this.Cue20.BorderStyle = BorderStyle.FixedSingle;
             this.Cue20.Location = new Point(199, 239);
-            NumericUpDown cue20 = this.Cue20;
-            int[] bits14 = new int[4];
-            bits14[0] = 10000;
-            cue20.Maximum = new decimal(bits14);
+            this.Cue20.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue20.Name = "Cue20";
             this.Cue20.Size = new Size(42, 20);
             this.Cue20.TabIndex = 63;
@@ -721,10 +675,7 @@ namespace WindowsFormsApplication1
             
             this.Cue28.BorderStyle = BorderStyle.FixedSingle;
             this.Cue28.Location = new Point(199, 313);
-            NumericUpDown cue28 = this.Cue28;
-            int[] bits15 = new int[4];
-            bits15[0] = 10000;
-            cue28.Maximum = new decimal(bits15);
+            this.Cue28.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue28.Name = "Cue28";
             this.Cue28.Size = new Size(42, 20);
             this.Cue28.TabIndex = 65;
@@ -739,10 +690,7 @@ namespace WindowsFormsApplication1
             
             this.Cue32.BorderStyle = BorderStyle.FixedSingle;
             this.Cue32.Location = new Point(449, 313);
-            NumericUpDown cue32 = this.Cue32;
-            int[] bits16 = new int[4];
-            bits16[0] = 10000;
-            cue32.Maximum = new decimal(bits16);
+            this.Cue32.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue32.Name = "Cue32";
             this.Cue32.Size = new Size(42, 20);
             this.Cue32.TabIndex = 97;
@@ -757,10 +705,7 @@ namespace WindowsFormsApplication1
             
             this.Cue24.BorderStyle = BorderStyle.FixedSingle;
             this.Cue24.Location = new Point(449, 239);
-            NumericUpDown cue24 = this.Cue24;
-            int[] bits17 = new int[4];
-            bits17[0] = 10000;
-            cue24.Maximum = new decimal(bits17);
+            this.Cue24.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue24.Name = "Cue24";
             this.Cue24.Size = new Size(42, 20);
             this.Cue24.TabIndex = 95;
@@ -775,10 +720,7 @@ namespace WindowsFormsApplication1
             
             this.Cue16.BorderStyle = BorderStyle.FixedSingle;
             this.Cue16.Location = new Point(449, 169);
-            NumericUpDown cue16 = this.Cue16;
-            int[] bits18 = new int[4];
-            bits18[0] = 10000;
-            cue16.Maximum = new decimal(bits18);
+            this.Cue16.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue16.Name = "Cue16";
             this.Cue16.Size = new Size(42, 20);
             this.Cue16.TabIndex = 93;
@@ -793,10 +735,7 @@ namespace WindowsFormsApplication1
             
             this.Cue8.BorderStyle = BorderStyle.FixedSingle;
             this.Cue8.Location = new Point(449, 104);
-            NumericUpDown cue8 = this.Cue8;
-            int[] bits19 = new int[4];
-            bits19[0] = 10000;
-            cue8.Maximum = new decimal(bits19);
+            this.Cue8.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue8.Name = "Cue8";
             this.Cue8.Size = new Size(42, 20);
             this.Cue8.TabIndex = 91;
@@ -811,10 +750,7 @@ namespace WindowsFormsApplication1
             
             this.Cue31.BorderStyle = BorderStyle.FixedSingle;
             this.Cue31.Location = new Point(386, 313);
-            NumericUpDown cue31 = this.Cue31;
-            int[] bits20 = new int[4];
-            bits20[0] = 10000;
-            cue31.Maximum = new decimal(bits20);
+            this.Cue31.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue31.Name = "Cue31";
             this.Cue31.Size = new Size(42, 20);
             this.Cue31.TabIndex = 89;
@@ -829,10 +765,7 @@ namespace WindowsFormsApplication1
             
             this.Cue23.BorderStyle = BorderStyle.FixedSingle;
             this.Cue23.Location = new Point(386, 239);
-            NumericUpDown cue23 = this.Cue23;
-            int[] bits21 = new int[4];
-            bits21[0] = 10000;
-            cue23.Maximum = new decimal(bits21);
+            this.Cue23.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue23.Name = "Cue23";
             this.Cue23.Size = new Size(42, 20);
             this.Cue23.TabIndex = 87;
@@ -847,10 +780,7 @@ namespace WindowsFormsApplication1
             
             this.Cue15.BorderStyle = BorderStyle.FixedSingle;
             this.Cue15.Location = new Point(386, 169);
-            NumericUpDown cue15 = this.Cue15;
-            int[] bits22 = new int[4];
-            bits22[0] = 10000;
-            cue15.Maximum = new decimal(bits22);
+            this.Cue15.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue15.Name = "Cue15";
             this.Cue15.Size = new Size(42, 20);
             this.Cue15.TabIndex = 85;
@@ -865,10 +795,7 @@ namespace WindowsFormsApplication1
             
             this.Cue7.BorderStyle = BorderStyle.FixedSingle;
             this.Cue7.Location = new Point(386, 104);
-            NumericUpDown cue7 = this.Cue7;
-            int[] bits23 = new int[4];
-            bits23[0] = 10000;
-            cue7.Maximum = new decimal(bits23);
+            this.Cue7.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue7.Name = "Cue7";
             this.Cue7.Size = new Size(42, 20);
             this.Cue7.TabIndex = 83;
@@ -883,10 +810,7 @@ namespace WindowsFormsApplication1
            
             this.Cue30.BorderStyle = BorderStyle.FixedSingle;
             this.Cue30.Location = new Point(322, 313);
-            NumericUpDown cue30 = this.Cue30;
-            int[] bits24 = new int[4];
-            bits24[0] = 10000;
-            cue30.Maximum = new decimal(bits24);
+            this.Cue30.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue30.Name = "Cue30";
             this.Cue30.Size = new Size(42, 20);
             this.Cue30.TabIndex = 81;
@@ -901,10 +825,7 @@ namespace WindowsFormsApplication1
             
             this.Cue22.BorderStyle = BorderStyle.FixedSingle;
             this.Cue22.Location = new Point(322, 239);
-            NumericUpDown cue22 = this.Cue22;
-            int[] bits25 = new int[4];
-            bits25[0] = 10000;
-            cue22.Maximum = new decimal(bits25);
+            this.Cue22.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue22.Name = "Cue22";
             this.Cue22.Size = new Size(42, 20);
             this.Cue22.TabIndex = 79;
@@ -919,10 +840,7 @@ namespace WindowsFormsApplication1
             
             this.Cue14.BorderStyle = BorderStyle.FixedSingle;
             this.Cue14.Location = new Point(322, 169);
-            NumericUpDown cue14 = this.Cue14;
-            int[] bits26 = new int[4];
-            bits26[0] = 10000;
-            cue14.Maximum = new decimal(bits26);
+            this.Cue14.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue14.Name = "Cue14";
             this.Cue14.Size = new Size(42, 20);
             this.Cue14.TabIndex = 77;
@@ -937,10 +855,7 @@ namespace WindowsFormsApplication1
             
             this.Cue6.BorderStyle = BorderStyle.FixedSingle;
             this.Cue6.Location = new Point(322, 104);
-            NumericUpDown cue6 = this.Cue6;
-            int[] bits27 = new int[4];
-            bits27[0] = 10000;
-            cue6.Maximum = new decimal(bits27);
+            this.Cue6.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue6.Name = "Cue6";
             this.Cue6.Size = new Size(42, 20);
             this.Cue6.TabIndex = 75;
@@ -955,10 +870,7 @@ namespace WindowsFormsApplication1
           
             this.Cue29.BorderStyle = BorderStyle.FixedSingle;
             this.Cue29.Location = new Point(260, 313);
-            NumericUpDown cue29 = this.Cue29;
-            int[] bits28 = new int[4];
-            bits28[0] = 10000;
-            cue29.Maximum = new decimal(bits28);
+            this.Cue29.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue29.Name = "Cue29";
             this.Cue29.Size = new Size(42, 20);
             this.Cue29.TabIndex = 73;
@@ -973,10 +885,7 @@ namespace WindowsFormsApplication1
            
             this.Cue21.BorderStyle = BorderStyle.FixedSingle;
             this.Cue21.Location = new Point(260, 239);
-            NumericUpDown cue21 = this.Cue21;
-            int[] bits29 = new int[4];
-            bits29[0] = 10000;
-            cue21.Maximum = new decimal(bits29);
+            this.Cue21.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue21.Name = "Cue21";
             this.Cue21.Size = new Size(42, 20);
             this.Cue21.TabIndex = 71;
@@ -991,10 +900,7 @@ namespace WindowsFormsApplication1
             
             this.Cue13.BorderStyle = BorderStyle.FixedSingle;
             this.Cue13.Location = new Point(260, 169);
-            NumericUpDown cue13 = this.Cue13;
-            int[] bits30 = new int[4];
-            bits30[0] = 10000;
-            cue13.Maximum = new decimal(bits30);
+            this.Cue13.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue13.Name = "Cue13";
             this.Cue13.Size = new Size(42, 20);
             this.Cue13.TabIndex = 69;
@@ -1009,10 +915,7 @@ namespace WindowsFormsApplication1
             
             this.Cue5.BorderStyle = BorderStyle.FixedSingle;
             this.Cue5.Location = new Point(260, 104);
-            NumericUpDown cue5 = this.Cue5;
-            int[] bits31 = new int[4];
-            bits31[0] = 10000;
-            cue5.Maximum = new decimal(bits31);
+            this.Cue5.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
             this.Cue5.Name = "Cue5";
             this.Cue5.Size = new Size(42, 20);
             this.Cue5.TabIndex = 67;
