@@ -968,145 +968,145 @@ namespace WindowsFormsApplication1
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(768, 384);
             
-            this.Controls.Add((Control)this.label34);
+            this.Controls.Add(this.label34);
            
-            this.Controls.Add((Control)this.textBox1);
+            this.Controls.Add(this.textBox1);
            
-            this.Controls.Add((Control)this.button2);
+            this.Controls.Add(this.button2);
            
-            this.Controls.Add((Control)this.Cue25);
+            this.Controls.Add(this.Cue25);
            
-            this.Controls.Add((Control)this.ChooseSongButton);
+            this.Controls.Add(this.ChooseSongButton);
 
-            this.Controls.Add((Control)this.label18);
+            this.Controls.Add(this.label18);
            
-            this.Controls.Add((Control)this.Cue32);
+            this.Controls.Add(this.Cue32);
             
-            this.Controls.Add((Control)this.label19);
+            this.Controls.Add(this.label19);
            
-            this.Controls.Add((Control)this.Cue24);
+            this.Controls.Add(this.Cue24);
            
-            this.Controls.Add((Control)this.label20);
+            this.Controls.Add(this.label20);
            
-            this.Controls.Add((Control)this.Cue16);
+            this.Controls.Add(this.Cue16);
            
-            this.Controls.Add((Control)this.label21);
+            this.Controls.Add(this.label21);
             
-            this.Controls.Add((Control)this.Cue8);
+            this.Controls.Add(this.Cue8);
             
-            this.Controls.Add((Control)this.label22);
+            this.Controls.Add(this.label22);
             
-            this.Controls.Add((Control)this.Cue31);
+            this.Controls.Add(this.Cue31);
         
-            this.Controls.Add((Control)this.label23);
+            this.Controls.Add(this.label23);
             
-            this.Controls.Add((Control)this.Cue23);
+            this.Controls.Add(this.Cue23);
            
-            this.Controls.Add((Control)this.label24);
+            this.Controls.Add(this.label24);
             
-            this.Controls.Add((Control)this.Cue15);
+            this.Controls.Add(this.Cue15);
             
-            this.Controls.Add((Control)this.label25);
+            this.Controls.Add(this.label25);
             
-            this.Controls.Add((Control)this.Cue7);
+            this.Controls.Add(this.Cue7);
             
-            this.Controls.Add((Control)this.label26);
+            this.Controls.Add(this.label26);
             
-            this.Controls.Add((Control)this.Cue30);
+            this.Controls.Add(this.Cue30);
             
-            this.Controls.Add((Control)this.label27);
+            this.Controls.Add(this.label27);
             
-            this.Controls.Add((Control)this.Cue22);
+            this.Controls.Add(this.Cue22);
             
-            this.Controls.Add((Control)this.label28);
+            this.Controls.Add(this.label28);
             
-            this.Controls.Add((Control)this.Cue14);
+            this.Controls.Add(this.Cue14);
           
-            this.Controls.Add((Control)this.label29);
+            this.Controls.Add(this.label29);
            
-            this.Controls.Add((Control)this.Cue6);
+            this.Controls.Add(this.Cue6);
             
-            this.Controls.Add((Control)this.label30);
+            this.Controls.Add(this.label30);
            
-            this.Controls.Add((Control)this.Cue29);
+            this.Controls.Add(this.Cue29);
            
-            this.Controls.Add((Control)this.label31);
+            this.Controls.Add(this.label31);
             
-            this.Controls.Add((Control)this.Cue21);
+            this.Controls.Add(this.Cue21);
             
-            this.Controls.Add((Control)this.label32);
+            this.Controls.Add(this.label32);
            
-            this.Controls.Add((Control)this.Cue13);
+            this.Controls.Add(this.Cue13);
           
-            this.Controls.Add((Control)this.label33);
+            this.Controls.Add(this.label33);
            
-            this.Controls.Add((Control)this.Cue5);
+            this.Controls.Add(this.Cue5);
            
-            this.Controls.Add((Control)this.label17);
+            this.Controls.Add(this.label17);
             
-            this.Controls.Add((Control)this.Cue28);
+            this.Controls.Add(this.Cue28);
             
-            this.Controls.Add((Control)this.label16);
+            this.Controls.Add(this.label16);
             
-            this.Controls.Add((Control)this.Cue20);
+            this.Controls.Add(this.Cue20);
            
-            this.Controls.Add((Control)this.label15);
+            this.Controls.Add(this.label15);
            
-            this.Controls.Add((Control)this.Cue12);
+            this.Controls.Add(this.Cue12);
             
-            this.Controls.Add((Control)this.label14);
+            this.Controls.Add(this.label14);
            
-            this.Controls.Add((Control)this.Cue4);
+            this.Controls.Add(this.Cue4);
             
-            this.Controls.Add((Control)this.label13);
+            this.Controls.Add(this.label13);
           
-            this.Controls.Add((Control)this.Cue27);
+            this.Controls.Add(this.Cue27);
            
-            this.Controls.Add((Control)this.label12);
+            this.Controls.Add(this.label12);
            
-            this.Controls.Add((Control)this.Cue19);
+            this.Controls.Add(this.Cue19);
            
-            this.Controls.Add((Control)this.label11);
+            this.Controls.Add(this.label11);
           
-            this.Controls.Add((Control)this.Cue11);
+            this.Controls.Add(this.Cue11);
             
-            this.Controls.Add((Control)this.label10);
+            this.Controls.Add(this.label10);
             
-            this.Controls.Add((Control)this.Cue3);
+            this.Controls.Add(this.Cue3);
           
-            this.Controls.Add((Control)this.label9);
+            this.Controls.Add(this.label9);
           
-            this.Controls.Add((Control)this.Cue26);
+            this.Controls.Add(this.Cue26);
            
-            this.Controls.Add((Control)this.label8);
+            this.Controls.Add(this.label8);
            
-            this.Controls.Add((Control)this.Cue18);
+            this.Controls.Add(this.Cue18);
            
-            this.Controls.Add((Control)this.label7);
+            this.Controls.Add(this.label7);
       
-            this.Controls.Add((Control)this.Cue10);
+            this.Controls.Add(this.Cue10);
             
-            this.Controls.Add((Control)this.label6);
+            this.Controls.Add(this.label6);
           
-            this.Controls.Add((Control)this.Cue2);
+            this.Controls.Add(this.Cue2);
             
-            this.Controls.Add((Control)this.label5);
+            this.Controls.Add(this.label5);
            
-            this.Controls.Add((Control)this.numericUpDown4);
+            this.Controls.Add(this.numericUpDown4);
             
-            this.Controls.Add((Control)this.label4);
+            this.Controls.Add(this.label4);
            
-            this.Controls.Add((Control)this.Cue17);
+            this.Controls.Add(this.Cue17);
             
-            this.Controls.Add((Control)this.label3);
+            this.Controls.Add(this.label3);
            
-            this.Controls.Add((Control)this.Cue9);
+            this.Controls.Add(this.Cue9);
            
-            this.Controls.Add((Control)this.label2);
+            this.Controls.Add(this.label2);
            
-            this.Controls.Add((Control)this.Cue1);
+            this.Controls.Add(this.Cue1);
             
-            this.Controls.Add((Control)this.label1);
+            this.Controls.Add(this.label1);
             
             this.MaximizeBox = false;
             this.Name = "Form2";
