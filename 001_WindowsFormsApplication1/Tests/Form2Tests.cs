@@ -61,7 +61,7 @@ namespace WindowsFormsApplication1.Tests
         public void SpinnerChangeReachesShowScreen()
         {
             Field<NumericUpDown>(this.form2, "Cue1").Value = 1500;
-            Field<NumericUpDown>(this.form2, "numericUpDown4").Value = 2500;
+            Field<NumericUpDown>(this.form2, "Cue25").Value = 2500;
             Assert.AreEqual(1500, this.form5.cue1);
             Assert.AreEqual(2500, this.form5.cue25);
         }

@@ -15,11 +15,7 @@ namespace WindowsFormsApplication1
         private Label label4;
         private NumericUpDown Cue17;
         private Label label5;
-        /// <summary>
-        /// This spinner is the one labelled "Cue 25" and feeds cue25. The name Cue25 belongs to the
-        /// picture box.
-        /// </summary>
-        private NumericUpDown numericUpDown4;
+        private NumericUpDown Cue25;
         private Label label6;
         private NumericUpDown Cue2;
         private Label label7;
@@ -83,7 +79,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private Form5 f3 = new Form5();
         private Button ChooseSongButton;
-        private PictureBox Cue25;
+        private PictureBox pictureBox1;
         private Button button2;
         private TextBox textBox1;
         private OpenFileDialog openFileDialog1;
@@ -284,12 +280,9 @@ namespace WindowsFormsApplication1
             this.f3.cue26 = Convert.ToInt32(this.Cue26.Value);
         }
 
-        /// <summary>
-        /// Writes cue25 from numericUpDown4, not from the Cue25 picture box.
-        /// </summary>
-        private void numericUpDown4_ValueChanged(object sender, EventArgs e)
+        private void Cue25_ValueChanged(object sender, EventArgs e)
         {
-            this.f3.cue25 = Convert.ToInt32(this.numericUpDown4.Value);
+            this.f3.cue25 = Convert.ToInt32(this.Cue25.Value);
         }
 
         private void Form1_Closing(object sender, FormClosedEventArgs e)
@@ -337,7 +330,7 @@ namespace WindowsFormsApplication1
             this.label4 = new Label();
             this.Cue17 = new NumericUpDown();
             this.label5 = new Label();
-            this.numericUpDown4 = new NumericUpDown();
+            this.Cue25 = new NumericUpDown();
             this.label6 = new Label();
             this.Cue2 = new NumericUpDown();
             this.label7 = new Label();
@@ -395,7 +388,7 @@ namespace WindowsFormsApplication1
             this.label33 = new Label();
             this.Cue5 = new NumericUpDown();
             this.ChooseSongButton = new Button();
-            this.Cue25 = new PictureBox();
+            this.pictureBox1 = new PictureBox();
             this.button2 = new Button();
             this.textBox1 = new TextBox();
             this.openFileDialog1 = new OpenFileDialog();
@@ -403,7 +396,7 @@ namespace WindowsFormsApplication1
             this.Cue1.BeginInit();
             this.Cue9.BeginInit();
             this.Cue17.BeginInit();
-            this.numericUpDown4.BeginInit();
+            this.Cue25.BeginInit();
             this.Cue2.BeginInit();
             this.Cue10.BeginInit();
             this.Cue18.BeginInit();
@@ -432,7 +425,7 @@ namespace WindowsFormsApplication1
             this.Cue21.BeginInit();
             this.Cue13.BeginInit();
             this.Cue5.BeginInit();
-            ((ISupportInitialize)this.Cue25).BeginInit();
+            ((ISupportInitialize)this.pictureBox1).BeginInit();
             this.SuspendLayout();
            
             this.label1.AutoSize = true;
@@ -493,13 +486,13 @@ namespace WindowsFormsApplication1
             this.label5.TabIndex = 42;
             this.label5.Text = "Cue 25";
            
-            this.numericUpDown4.BorderStyle = BorderStyle.FixedSingle;
-            this.numericUpDown4.Location = new Point(10, 313);
-            this.numericUpDown4.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
-            this.numericUpDown4.Name = "numericUpDown4";
-            this.numericUpDown4.Size = new Size(42, 20);
-            this.numericUpDown4.TabIndex = 41;
-            this.numericUpDown4.ValueChanged += new EventHandler(this.numericUpDown4_ValueChanged);
+            this.Cue25.BorderStyle = BorderStyle.FixedSingle;
+            this.Cue25.Location = new Point(10, 313);
+            this.Cue25.Maximum = new decimal(new int[] { 10000, 0, 0, 0 });
+            this.Cue25.Name = "Cue25";
+            this.Cue25.Size = new Size(42, 20);
+            this.Cue25.TabIndex = 41;
+            this.Cue25.ValueChanged += new EventHandler(this.Cue25_ValueChanged);
             
             this.label6.AutoSize = true;
             this.label6.Location = new Point(69, 88);
@@ -929,12 +922,12 @@ namespace WindowsFormsApplication1
             this.ChooseSongButton.UseVisualStyleBackColor = true;
             this.ChooseSongButton.Click += new EventHandler(this.ChooseSongButton_Click);
             
-            this.Cue25.Image = (Image)resources.GetObject("Cue25.Image");
-            this.Cue25.Location = new Point(574, 13);
-            this.Cue25.Name = "Cue25";
-            this.Cue25.Size = new Size(148, 90);
-            this.Cue25.TabIndex = 174;
-            this.Cue25.TabStop = false;
+            this.pictureBox1.Image = (Image)resources.GetObject("pictureBox1.Image");
+            this.pictureBox1.Location = new Point(574, 13);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new Size(148, 90);
+            this.pictureBox1.TabIndex = 174;
+            this.pictureBox1.TabStop = false;
            
             this.button2.Font = new Font("Microsoft Sans Serif", 21.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
             this.button2.Location = new Point(562, 276);
@@ -974,7 +967,7 @@ namespace WindowsFormsApplication1
            
             this.Controls.Add(this.button2);
            
-            this.Controls.Add(this.Cue25);
+            this.Controls.Add(this.pictureBox1);
            
             this.Controls.Add(this.ChooseSongButton);
 
@@ -1092,7 +1085,7 @@ namespace WindowsFormsApplication1
             
             this.Controls.Add(this.label5);
            
-            this.Controls.Add(this.numericUpDown4);
+            this.Controls.Add(this.Cue25);
             
             this.Controls.Add(this.label4);
            
@@ -1115,7 +1108,7 @@ namespace WindowsFormsApplication1
             this.Cue1.EndInit();
             this.Cue9.EndInit();
             this.Cue17.EndInit();
-            this.numericUpDown4.EndInit();
+            this.Cue25.EndInit();
             this.Cue2.EndInit();
             this.Cue10.EndInit();
             this.Cue18.EndInit();
@@ -1144,7 +1137,7 @@ namespace WindowsFormsApplication1
             this.Cue21.EndInit();
             this.Cue13.EndInit();
             this.Cue5.EndInit();
-            ((ISupportInitialize)this.Cue25).EndInit();
+            ((ISupportInitialize)this.pictureBox1).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();        
         }

@@ -73,7 +73,7 @@ namespace WindowsFormsApplication1.Tests
         public void SpinnerChangeReachesPublicField()
         {
             Field<NumericUpDown>(this.form2, "Cue1").Value = 1500;
-            Field<NumericUpDown>(this.form2, "numericUpDown4").Value = 2500;
+            Field<NumericUpDown>(this.form2, "Cue25").Value = 2500;
             Assert.AreEqual(1500, this.form2.cue1);
             Assert.AreEqual(2500, this.form2.cue25);
         }
@@ -146,7 +146,7 @@ namespace WindowsFormsApplication1.Tests
             string show = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             this.ChooseFile("openFileDialog1", this.song);
             Field<NumericUpDown>(this.form2, "Cue1").Value = 10;
-            Field<NumericUpDown>(this.form2, "numericUpDown4").Value = 2500;
+            Field<NumericUpDown>(this.form2, "Cue25").Value = 2500;
             Field<NumericUpDown>(this.form2, "Cue32").Value = 10000;
             this.ChooseFile("saveFileDialog1", show);
             string[] lines = File.ReadAllLines(show);

@@ -37,7 +37,7 @@ namespace WindowsFormsApplication1
             this.label4 = new System.Windows.Forms.Label();
             this.Cue17 = new System.Windows.Forms.NumericUpDown();
             this.label5 = new System.Windows.Forms.Label();
-            this.numericUpDown4 = new System.Windows.Forms.NumericUpDown();
+            this.Cue25 = new System.Windows.Forms.NumericUpDown();
             this.label6 = new System.Windows.Forms.Label();
             this.Cue2 = new System.Windows.Forms.NumericUpDown();
             this.label7 = new System.Windows.Forms.Label();
@@ -95,7 +95,7 @@ namespace WindowsFormsApplication1
             this.label33 = new System.Windows.Forms.Label();
             this.Cue5 = new System.Windows.Forms.NumericUpDown();
             this.ChooseSongButton = new System.Windows.Forms.Button();
-            this.Cue25 = new System.Windows.Forms.PictureBox();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.button4 = new System.Windows.Forms.Button();
             this.label34 = new System.Windows.Forms.Label();
             this.button2 = new System.Windows.Forms.Button();
@@ -105,7 +105,7 @@ namespace WindowsFormsApplication1
             ((System.ComponentModel.ISupportInitialize)(this.Cue1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue9)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue17)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Cue25)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue10)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue18)).BeginInit();
@@ -134,7 +134,7 @@ namespace WindowsFormsApplication1
             ((System.ComponentModel.ISupportInitialize)(this.Cue21)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue13)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue5)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Cue25)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
             // 
             // label1
@@ -223,19 +223,19 @@ namespace WindowsFormsApplication1
             this.label5.TabIndex = 42;
             this.label5.Text = "Cue 25";
             // 
-            // numericUpDown4
+            // Cue25
             // 
-            this.numericUpDown4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.numericUpDown4.Location = new System.Drawing.Point(16, 233);
-            this.numericUpDown4.Maximum = new decimal(new int[] {
+            this.Cue25.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.Cue25.Location = new System.Drawing.Point(16, 233);
+            this.Cue25.Maximum = new decimal(new int[] {
             10000,
             0,
             0,
             0});
-            this.numericUpDown4.Name = "numericUpDown4";
-            this.numericUpDown4.Size = new System.Drawing.Size(42, 20);
-            this.numericUpDown4.TabIndex = 41;
-            this.numericUpDown4.ValueChanged += new System.EventHandler(this.numericUpDown4_ValueChanged);
+            this.Cue25.Name = "Cue25";
+            this.Cue25.Size = new System.Drawing.Size(42, 20);
+            this.Cue25.TabIndex = 41;
+            this.Cue25.ValueChanged += new System.EventHandler(this.Cue25_ValueChanged);
             // 
             // label6
             // 
@@ -891,14 +891,14 @@ namespace WindowsFormsApplication1
             this.ChooseSongButton.UseVisualStyleBackColor = true;
             this.ChooseSongButton.Click += new System.EventHandler(this.ChooseSongButton_Click);
             // 
-            // Cue25
+            // pictureBox1
             // 
-            this.Cue25.Image = ((System.Drawing.Image)(resources.GetObject("Cue25.Image")));
-            this.Cue25.Location = new System.Drawing.Point(574, 13);
-            this.Cue25.Name = "Cue25";
-            this.Cue25.Size = new System.Drawing.Size(148, 90);
-            this.Cue25.TabIndex = 174;
-            this.Cue25.TabStop = false;
+            this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
+            this.pictureBox1.Location = new System.Drawing.Point(574, 13);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(148, 90);
+            this.pictureBox1.TabIndex = 174;
+            this.pictureBox1.TabStop = false;
             // 
             // button4
             // 
@@ -959,7 +959,7 @@ namespace WindowsFormsApplication1
             this.Controls.Add(this.button2);
             this.Controls.Add(this.button4);
             this.Controls.Add(this.label34);
-            this.Controls.Add(this.Cue25);
+            this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.ChooseSongButton);
             this.Controls.Add(this.label18);
             this.Controls.Add(this.Cue32);
@@ -1018,7 +1018,7 @@ namespace WindowsFormsApplication1
             this.Controls.Add(this.label6);
             this.Controls.Add(this.Cue2);
             this.Controls.Add(this.label5);
-            this.Controls.Add(this.numericUpDown4);
+            this.Controls.Add(this.Cue25);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.Cue17);
             this.Controls.Add(this.label3);
@@ -1032,7 +1032,7 @@ namespace WindowsFormsApplication1
             ((System.ComponentModel.ISupportInitialize)(this.Cue1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue9)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue17)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Cue25)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue10)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue18)).EndInit();
@@ -1061,7 +1061,7 @@ namespace WindowsFormsApplication1
             ((System.ComponentModel.ISupportInitialize)(this.Cue21)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue13)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Cue5)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Cue25)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -1077,7 +1077,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.NumericUpDown Cue17;
         private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.NumericUpDown numericUpDown4;
+        private System.Windows.Forms.NumericUpDown Cue25;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.NumericUpDown Cue2;
         private System.Windows.Forms.Label label7;
@@ -1135,7 +1135,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.Label label33;
         private System.Windows.Forms.NumericUpDown Cue5;
         private System.Windows.Forms.Button ChooseSongButton;
-        private System.Windows.Forms.PictureBox Cue25;
+        private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.Button button4;
         private System.Windows.Forms.Label label34;
         private System.Windows.Forms.Button button2;

@@ -242,14 +242,9 @@ namespace WindowsFormsApplication1
             cue26 = Convert.ToInt32(Cue26.Value);
         }
 
-        /// <summary>
-        /// The Cue 25 spinner is named numericUpDown4 because the name Cue25 belongs to the picture
-        /// box. This handler therefore writes cue25, and any code that reads the Cue 25 spinner
-        /// must use numericUpDown4.
-        /// </summary>
-        private void numericUpDown4_ValueChanged(object sender, EventArgs e)
+        private void Cue25_ValueChanged(object sender, EventArgs e)
         {
-            cue25 = Convert.ToInt32(numericUpDown4.Value);
+            cue25 = Convert.ToInt32(Cue25.Value);
         }
 
         private void ChooseSongButton_Click(object sender, EventArgs e)
