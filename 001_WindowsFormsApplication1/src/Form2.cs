@@ -113,7 +113,7 @@ namespace WindowsFormsApplication1
             }
             else
             {
-                // This form is hidden rather than closed, because closing it runs Form1_Closing
+                // This form is hidden rather than closed, because closing it runs Form2_FormClosed
                 // and ends the whole application, f3 included.
                 this.f3.Visible = true;
                 this.Visible = false;
@@ -285,7 +285,7 @@ namespace WindowsFormsApplication1
             this.f3.cue25 = Convert.ToInt32(this.Cue25.Value);
         }
 
-        private void Form1_Closing(object sender, FormClosedEventArgs e)
+        private void Form2_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Application.Exit closes every open form, including f3 while it is hidden or showing.
             // Any close of this screen therefore ends the show.
@@ -1104,7 +1104,7 @@ namespace WindowsFormsApplication1
             this.MaximizeBox = false;
             this.Name = "Form2";
             this.Text = "Cue Options";
-            this.FormClosed += new FormClosedEventHandler(this.Form1_Closing);
+            this.FormClosed += new FormClosedEventHandler(this.Form2_FormClosed);
             this.Cue1.EndInit();
             this.Cue9.EndInit();
             this.Cue17.EndInit();
