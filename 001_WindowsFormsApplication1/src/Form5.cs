@@ -153,8 +153,8 @@ namespace WindowsFormsApplication1
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(384, 288);
-            this.Controls.Add((Control)this.listBox1);
-            this.Controls.Add((Control)this.button1);
+            this.Controls.Add(this.listBox1);
+            this.Controls.Add(this.button1);
             this.MaximizeBox = false;
             this.Name = "Form5";
             this.Text = "Show";
